@@ -21,7 +21,7 @@ public class ShopBossClient
         request.AddQueryParameter("key", key);
         request.AddQueryParameter("startDate", start.ToString("yyyy-MM-dd"));
         request.AddQueryParameter("endDate", end.ToString("yyyy-MM-dd"));
-        var response = Client.Get(request);
+        var response = Client.ExecuteGet(request);
         // A failed call and the "no invoices" text both return null, so callers cannot tell the
         // two apart.
         if (!response.IsSuccessful || response.Content!.Contains("NO INVOICES FOUND FOR REQUESTED DATE"))

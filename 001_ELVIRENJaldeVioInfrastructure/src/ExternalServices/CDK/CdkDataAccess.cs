@@ -6,7 +6,6 @@ using System.Linq;
 using System.Xml.Serialization;
 using Dapper;
 using Microsoft.Extensions.Configuration;
-using ELVIREN.JaldeVio.Application.Comparer;
 using ELVIREN.JaldeVio.Application.DTOs;
 using ELVIREN.JaldeVio.Infrastructure.Persistence;
 using ELVIREN.JaldeVio.Infrastructure.Utils;

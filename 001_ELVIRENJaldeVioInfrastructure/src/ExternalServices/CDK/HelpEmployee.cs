@@ -23,5 +23,15 @@ namespace ELVIREN.JaldeVio.Infrastructure.ExternalServices.CDK
 
         public string ErrorMessage { get; set; }
     }
+
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.dmotorworks.com/pip-extract-help-employee")]
+    public class HelpEmployeeHelpEmployee
+    {
+        public string Id { get; set; }
+
+        public string Name { get; set; }
+    }
 }
 #pragma warning restore 1591

@@ -30,7 +30,7 @@ public class AlriVanClient
 
     private AlriVanClient()
     {
-        var options = new RestClientOptions("https://api.vendor.example")
+        var options = new RestClientOptions(Domain.Settings.AppSettings.Configuration?["AlriVan:BaseUrl"] ?? "https://api.vendor.example")
         {
             CookieContainer = new CookieContainer(),
             Authenticator = new HttpBasicAuthenticator("YOUR_API_USERNAME", "YOUR_API_PASSWORD"),

@@ -58,7 +58,7 @@ public partial class BeltariaClient
     /// </summary>
     private static RestClient CreateNewClient(IAuthenticator authenticator = null)
     {
-        return new RestClient(options: new RestClientOptions("https://beltaria.national.aaa.com")
+        return new RestClient(options: new RestClientOptions(Domain.Settings.AppSettings.Configuration?["BELTARIA:BaseUrl"] ?? "https://beltaria.national.aaa.com")
         {
             CookieContainer = new CookieContainer(),
             Timeout = TimeSpan.FromMinutes(5),
@@ -115,7 +115,7 @@ public partial class BeltariaClient
         // From here on the token goes with every request, including this login post.
         Client = CreateNewClient(new CsrfAuthenticator(_csrfToken));
 
-        var response = Client.Post(request);
+        var response = Client.ExecutePost(request);
         Log.Debug("Content: {0}, Status: {1}", response.Content, response.StatusCode);
         // A refused login throws instead of returning false. False comes only from empty
         // credentials.
@@ -152,7 +152,7 @@ public partial class BeltariaClient
         {
             password
         });
-        var response = Client.Post(request);
+        var response = Client.ExecutePost(request);
         if (!response.IsSuccessful)
         {
             Log.Warning("Status: {0}, Content: {1}", response.StatusCode, response.Content);
@@ -199,7 +199,7 @@ public partial class BeltariaClient
     public bool SendPasswordResetEmail(string username)
     {
         var request = new RestRequest($"/users/reset/{username}");
-        var responseResetPasswordPost = Client.Post(request);
+        var responseResetPasswordPost = Client.ExecutePost(request);
         if (!responseResetPasswordPost.IsSuccessful)
         {
             Log.Warning("Status: {0} Content: {1}", responseResetPasswordPost.StatusCode, responseResetPasswordPost.Content);
@@ -210,7 +210,7 @@ public partial class BeltariaClient
     public bool CheckUserExists(string username)
     {
         var request = new RestRequest($"/users/{username}");
-        var response = Client.Get(request);
+        var response = Client.ExecuteGet(request);
         // An exact "[]" body counts as no such user. Any other successful body counts as found.
         return response.IsSuccessful && response.Content != "[]";
     }
@@ -239,7 +239,7 @@ public partial class BeltariaClient
         // An absolute URL is used here in place of the base address.
         var request = new RestRequest("https://beltaria.national.aaa.com/users/new", Method.Post);
         request.AddJsonBody(user);
-        var response = Client.Post(request);
+        var response = Client.ExecutePost(request);
         Log.Debug("Create new user {user}. Status: {status}. Content: {content}", user.Username, response.IsSuccessful, response.Content);
         return response.IsSuccessful;
     }

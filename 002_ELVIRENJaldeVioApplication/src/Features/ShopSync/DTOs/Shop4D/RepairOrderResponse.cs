@@ -14,11 +14,25 @@ public class Part
     public string Quantity { get; set; }
 }
 
+public class Labor
+{
+    public string Description { get; set; }
+
+    public string Price { get; set; }
+
+    public string Cost { get; set; }
+}
+
 public class LineItemDetail
 {
     public List<Labor> Labor { get; set; }
 
     public List<Part> Parts { get; set; }
+}
+
+public class RepairOrderInfo : RepairOrderModel
+{
+    public LineItemDetail LineItemDetail { get; set; }
 }
 
 public class Success
