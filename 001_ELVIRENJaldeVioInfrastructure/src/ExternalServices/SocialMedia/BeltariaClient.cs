@@ -31,6 +31,11 @@ public partial class BeltariaClient
 
     private static BeltariaClient _instance;
 
+    /// <summary>
+    /// The portal's address: the "BELTARIA:BaseUrl" setting where it is set.
+    /// </summary>
+    public static string BaseUrl => Domain.Settings.AppSettings.Configuration?["BELTARIA:BaseUrl"] ?? "https://beltaria.national.aaa.com";
+
     public IRestClient Client { get; private set; }
     public string ShopId { get; private set; }
 
@@ -58,7 +63,7 @@ public partial class BeltariaClient
     /// </summary>
     private static RestClient CreateNewClient(IAuthenticator authenticator = null)
     {
-        return new RestClient(options: new RestClientOptions(Domain.Settings.AppSettings.Configuration?["BELTARIA:BaseUrl"] ?? "https://beltaria.national.aaa.com")
+        return new RestClient(options: new RestClientOptions(BaseUrl)
         {
             CookieContainer = new CookieContainer(),
             Timeout = TimeSpan.FromMinutes(5),

@@ -5,10 +5,15 @@ namespace ELVIREN.JaldeVio.Application.Features.ShopSync.DTOs.ShopBoss;
 public class CustomerModel
 {
     public string CustomerID { get; set; }
-    public string FirstName { get; set; }
-    public string LastName { get; set; }
-    public string EmailAddress { get; set; }
-    public string ContactPhone { get; set; }
+    public string CustomerFirst { get; set; }
+    public string CustomerLast { get; set; }
+    public string CustomerAddress { get; set; }
+    public string CustomerCity { get; set; }
+    public string CustomerState { get; set; }
+    public string CustomerZip { get; set; }
+    public string Email { get; set; }
+    public string CustomerPhone { get; set; }
+    public string CellPhone { get; set; }
     public string ContactType { get; set; }
     public string BigID { get; set; }
     public bool IsDone { get; set; }
