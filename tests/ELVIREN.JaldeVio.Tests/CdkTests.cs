@@ -105,7 +105,7 @@ public class CdkTests
     }
 
     [Fact]
-    public void GetDateRange_StartsWithACatchUpWindow_ThenMonthlyWindowsCappedAtNow()
+    public void GetDateRange_StartsWithACatchUpWindow_ThenMonthlyWindows_EachCappedAtNow()
     {
         using var server = new TestServer(_ => (200, ""));
         var username = "range-test-" + Guid.NewGuid().ToString("N");
@@ -119,6 +119,9 @@ public class CdkTests
             for (var i = 1; i < ranges.Count; i++) Assert.Equal(ranges[i - 1].Value, ranges[i].Key);
             Assert.InRange(ranges[^1].Value, DateTime.Now.AddMinutes(-1), DateTime.Now);
             Assert.True(ranges[^1].Key > DateTime.Now.AddMonths(-1));
+
+            var recent = Assert.Single(service.GetDateRange(DateTime.Now.AddDays(-10), 1));
+            Assert.InRange(recent.Value, DateTime.Now.AddMinutes(-1), DateTime.Now);
         }
         finally
         {

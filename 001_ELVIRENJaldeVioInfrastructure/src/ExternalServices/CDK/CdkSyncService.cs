@@ -50,9 +50,9 @@ public class CdkSyncService
         // With no sync record, the start is DateTime.MinValue, and the range helper turns that
         // into one catch-up window ending on 1 January 2000.
         var syncDate = syncData?.SyncDate ?? DateTime.MinValue;
-        var serviceROs = Enumerable.Empty<ServiceROAdapter>().ToList();
         foreach (var dateRange in GetDateRange(syncDate, syncIntervalInMonth))
         {
+            var serviceROs = Enumerable.Empty<ServiceROAdapter>().ToList();
             if (bulkSync)
             {
                 // The request end is one minute past the window end, so an order stamped exactly
@@ -77,8 +77,8 @@ public class CdkSyncService
                         .ToList();
             }
 
-            // Runs for every window, including windows that returned no rows, so the stored sync
-            // date still moves forward.
+            // Runs for every window; a window that returned no rows passes an empty list, which
+            // inserts nothing and leaves the stored sync date as it was.
             _database.InsertServiceRepairOrder(serviceROs, AccountID, syncData, dateRange.Value);
         }
     }
@@ -128,6 +128,7 @@ public class CdkSyncService
         var start = startDate;
         var end = startDate.AddMonths(interval);
         if (start == DateTime.MinValue) end = new DateTime(2000, 1, 1);
+        if (end > now) end = now;
 
         // A do-while always yields at least one window, even when the start is already at or after
         // now.
@@ -136,7 +137,7 @@ public class CdkSyncService
             yield return new KeyValuePair<DateTime, DateTime>(start, end);
             start = end;
             end = start.AddMonths(interval);
-            // Later windows are capped at now, and the loop stops once a window's start reaches
+            // Every window is capped at now, and the loop stops once a window's start reaches
             // now.
             if (end > now) end = now;
         } while (start < now);
