@@ -18,12 +18,6 @@ namespace Microsoft.Xaml.Behaviors
             OnAttached();
         }
 
-        internal void Detach()
-        {
-            OnDetaching();
-            Owner = null;
-        }
-
         protected virtual void OnAttached()
         {
         }
@@ -39,7 +33,7 @@ namespace Microsoft.Xaml.Behaviors
     }
 
     /// <summary>
-    /// Behaviors attach to the element as they are added and detach as they are removed.
+    /// Behaviors attach to the element as they are added.
     /// </summary>
     public class BehaviorCollection(DependencyObject owner) : ObservableCollection<Behavior>
     {
@@ -47,12 +41,6 @@ namespace Microsoft.Xaml.Behaviors
         {
             base.InsertItem(index, item);
             item.Attach(owner);
-        }
-
-        protected override void RemoveItem(int index)
-        {
-            this[index].Detach();
-            base.RemoveItem(index);
         }
     }
 
