@@ -32,7 +32,7 @@ namespace MaterialDesignThemes.Wpf
         /// </summary>
         public static Task<object?> Show(object content, object dialogIdentifier)
         {
-            var host = Hosts.Single(h => Equals(h.Identifier, dialogIdentifier));
+            var host = Find(dialogIdentifier);
             host._layer = new Border
             {
                 Background = new SolidColorBrush(Color.FromArgb(0x80, 0, 0, 0)),
@@ -52,9 +52,12 @@ namespace MaterialDesignThemes.Wpf
             return host._closed.Task;
         }
 
+        private static DialogHost Find(object dialogIdentifier) =>
+            Hosts.Single(h => Equals(h.Identifier, dialogIdentifier));
+
         public static void Close(object dialogIdentifier)
         {
-            var host = Hosts.Single(h => Equals(h.Identifier, dialogIdentifier));
+            var host = Find(dialogIdentifier);
             host.Children.Remove(host._layer);
             host._closed?.TrySetResult(null);
         }

@@ -43,15 +43,10 @@ namespace Prism.Services.Dialogs
         void OnDialogOpened(IDialogParameters parameters);
     }
 
-    public interface IDialogService
-    {
-        void Show(string name);
-    }
-
     /// <summary>
     /// Opens the dialog registered under a name in a window of its own, not modal.
     /// </summary>
-    public class DialogService(IContainerProvider container) : IDialogService
+    public class DialogService(IContainerProvider container)
     {
         public void Show(string name)
         {

@@ -52,7 +52,7 @@ namespace Prism.DryIoc
             var regionManager = new RegionManager(_container);
             _container.RegisterInstance<IContainerProvider>(_container);
             _container.RegisterInstance<IRegionManager>(regionManager);
-            _container.RegisterSingleton(typeof(IDialogService), typeof(DialogService));
+            _container.RegisterSingleton(typeof(DialogService), typeof(DialogService));
             RegisterTypes(_container);
 
             var catalog = new ModuleCatalog();
